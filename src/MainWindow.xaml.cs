@@ -45,7 +45,7 @@ namespace RoumukanriShortCutMake
                 wSc.TargetPath = sKaizyoPath;    //アプリケーションのフルパスを記入
                 wSc.Save();          //ショートカットを作成 
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
             finally
             {
                 // Both COM objects are released even when creation fails, so only non-null ones
